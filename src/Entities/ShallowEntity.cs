@@ -1,0 +1,9 @@
+namespace Google.Voice.Entities
+{
+    /// <summary>
+    /// Defines an entity that a Variable's value can hold.
+    /// </summary>
+    public class ShallowEntity
+    {
+    }
+}
