@@ -16,6 +16,10 @@ namespace BackEnd.Tests
             Assert.True((bool)new Variable("n", "true"));
             Assert.Equal(0, (int)new Variable("n", "abc"));
             Assert.False((bool)new Variable("n", null));
+
+            var entity = new ShallowEntity();
+            ShallowEntity converted = new Variable("owner", entity);
+            Assert.Same(entity, converted);
         }
 
         [Fact]

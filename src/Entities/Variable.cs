@@ -48,7 +48,7 @@ namespace Google.Voice.Entities
 
         public static implicit operator ShallowEntity(Variable obj)
         {
-            return (ShallowEntity)obj;
+            return (ShallowEntity)obj.Value;
         }
 
         /// <summary>
