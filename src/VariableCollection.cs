@@ -36,7 +36,7 @@ namespace Google.Voice
             }
             set
             {
-                SetVariable(name, value);
+                SetVariable(name, value.Value);
             }
         }
 

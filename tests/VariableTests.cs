@@ -31,6 +31,12 @@ namespace BackEnd.Tests
             Assert.True(vars.ContainsName("b"));
             Assert.False(vars.ContainsName("c"));
             Assert.Null(vars["missing"].Value);
+
+            vars["count"] = new Variable("count", 5);
+            vars["b"] = new Variable("b", "y");
+            Assert.Equal(5, (int)vars["count"]);
+            Assert.Equal("y", (string)vars["b"]);
+            Assert.Equal(4, vars.Count);
         }
     }
 }
