@@ -36,7 +36,7 @@ namespace Google.Voice
             }
             set
             {
-                SetVariable(name, value.Value);
+                SetVariable(name, value?.Value);
             }
         }
 

@@ -37,6 +37,9 @@ namespace BackEnd.Tests
             Assert.Equal(5, (int)vars["count"]);
             Assert.Equal("y", (string)vars["b"]);
             Assert.Equal(4, vars.Count);
+
+            vars["b"] = null;
+            Assert.Null(vars["b"].Value);
         }
     }
 }
