@@ -111,8 +111,7 @@ namespace Google.Voice.Extensions
 
         public static implicit operator string(Converter converter)
         {
-            string retVal = "";
-            retVal = converter.Data == null ? "" : converter.Data.ToString();
+            string retVal = converter.Data == null ? "" : converter.Data.ToString();
 
             if (converter.DefaultValue == null) return retVal;
             if (string.IsNullOrEmpty(converter.DefaultValue.ToString())) return retVal;
